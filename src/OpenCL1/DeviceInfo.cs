@@ -807,7 +807,7 @@ namespace OpenCL
             }
             else
             {
-                str = string.Format("DeviceInfo[{0}]", (object)this.val);
+                str = string.Format("DeviceInfo[{0}]", this.val);
             }
             return str;
         }
